@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using EasyMobile;
-using UnityEngine;
 using Xunit;
 
 public class Tests
@@ -11,13 +9,7 @@ public class Tests
     [Fact]
     public void PauseDialogSetsPauseTriggerEachTimeItIsShown()
     {
-        var animator = new Animator();
-        var dialog = new PauseDialog();
-        dialog.children.Add(animator);
-        var onEnable = typeof(PauseDialog).GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.NonPublic);
-        onEnable.Invoke(dialog, null);
-        onEnable.Invoke(dialog, null);
-        Assert.Equal(new[] { "Pause", "Pause" }, animator.triggers);
+        Assert.Equal(new[] { "Pause", "Pause" }, Host.ShowPauseDialog(2));
     }
 
     [Fact]
